@@ -1,0 +1,7 @@
+namespace FlexiTouchLibrary {
+    /// <summary>
+    /// No members.
+    /// </summary>
+    public sealed class Class1 {
+    }
+}

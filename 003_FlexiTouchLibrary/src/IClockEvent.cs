@@ -1,0 +1,6 @@
+namespace FlexiTouchLibrary;
+
+public interface IClockEvent
+{
+    public void ExecuteTimeOutEvent();
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using SeldeDor;
+using FlexiTouchLibrary.se.ralnoren.www;
+
+namespace FlexiTouchLibrary {
+    public sealed class PlayFunctions
+    {
+        private readonly int _clubId;
+        private readonly int _userId;
+        private string _guid;
+        private int _availablePoints;
+        private readonly RestManager _rm = new RestManager();
+        private string _message = string.Empty;
+
+        /// <summary>
+        /// Reading this clears it, so the text is returned only once after each failure.
+        /// </summary>
+        public string Message {
+            get {
+                var returnMessage = _message;
+                _message = string.Empty;
+                return returnMessage;
+            }
+        }
+
+        public PlayFunctions(int userId, int clubId)
+        {
+            _userId = userId;
+            _clubId = clubId;
+        }
+
+        public int GetCurrentCostForProduct(int productId) {
+            return _rm.LoadCurrentScheduleCost(_clubId, DateTime.Now.DayOfWeek.ToString(), DateTime.Now.ToString("HH:mm"), DateTime.Now.ToString(System.Globalization.DateTimeFormatInfo.CurrentInfo.ShortDatePattern), productId, false);
+        }
+
+        /// <summary>
+        /// Always false until _guid is set, and nothing shown in this class sets it.
+        /// </summary>
+        public bool ConfirmBookingArrival(StartTime currentBooking, string username, bool bookAll) {
+            if (string.IsNullOrEmpty(_guid)) {
+                return false;
+            }
+            return _rm.ConfirmBookingArrival(currentBooking.BookingCode, _guid, username, bookAll);
+        }
+	public Dictionary<int, Dictionary<string, string>> GetNumberOfHoles()
+        {
+            try {
+                var result = _rm.GetGolfProducts(_clubId);
+                return result;
+            } catch (Exception) {
+                return null;
+            }
+        }
+		
+
+        /// <summary>
+        /// Time and date are formatted with the sv-SE culture so the service receives a fixed
+        /// format, whatever the kiosk's culture is.
+        /// </summary>
+        public int GetOriginalCost(int clubId, DateTime date, int productId, bool useTimespan = true ) {
+            var provider = new CultureInfo("sv-SE");
+            var cost = _rm.LoadClubCost(clubId, date.DayOfWeek.ToString(), date.ToString("HH:mm", provider), date.ToString(System.Globalization.DateTimeFormatInfo.CurrentInfo.ShortDatePattern, new CultureInfo("sv-SE")), productId, useTimespan);
+            return cost;
+        }
+
+        public int GetBookingCost(int userId, int clubId, DateTime time, int productId) {
+            var cost = _rm.GetUserCost(clubId, userId, time, productId, true);
+            return cost;
+        }
+        public Dictionary<IGolferProperties, string> GetPlayerDetails(int userId, int clubId) {
+            var ret = _rm.GetGolferByUsername(userId, clubId);
+            return ret;
+        }
+
+        /// <summary>
+        /// A false result from the service is reported as missing points, and an exception as a
+        /// transaction error. Either way Message holds the text.
+        /// </summary>
+        public bool AcceptPlayCost(int productId, DateTime dateTime, bool useTimespan) {
+            try {
+                if (!_rm.RegisterPlay(_clubId, _userId, dateTime,productId, useTimespan)) {
+                    _message = SeldeDor.LTF.message_missingPoints;
+                    return false;
+                }
+                return true;
+            } catch (Exception) {
+                _message = SeldeDor.LTF.message_transactionError;
+                return false;
+            }
+        }
+
+        public string GetClubGuid() {
+            return _guid;
+        }
+
+        /// <summary>
+        /// A user cost of -1 is reported as 0. On any failure this returns null, and the stored
+        /// points keep their previous value.
+        /// </summary>
+        public Dictionary<string, object> GetCurrentValues(int productId) {
+            try {
+                _availablePoints = _rm.LoadPointsForUser(_clubId, _userId);
+                var userCost = _rm.GetUserCost(_clubId, _userId, DateTime.Now, productId, true);
+                return new Dictionary<string, object>() {
+                    { "PlayerCurrentCost",  userCost == -1 ? 0: userCost} ,
+                    { "PlayerAvailablePoints" ,_availablePoints  }
+                };
+            } catch (Exception ) {
+                return null;
+            }
+        }
+
+    }
+}
