@@ -62,6 +62,11 @@ namespace FlexiTouchLibrary {
                 var claimedMagneticStripeReader = this._claimedReader;
                 claimedMagneticStripeReader = await this._reader.ClaimReaderAsync();
                 this._claimedReader = claimedMagneticStripeReader;
+                if (this._claimedReader != null)
+                {
+                    this._claimedReader.BankCardDataReceived += OnCardDataReceived;
+                    this._claimedReader.ReleaseDeviceRequested += OnReleaseDeviceRequested;
+                }
             }
             return  this._claimedReader != null;
         }

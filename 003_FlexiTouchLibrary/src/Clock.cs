@@ -14,7 +14,7 @@ namespace FlexiTouchLibrary {
         private static Clock _instance;
         private static readonly Dictionary<IClockEvent, TextBlock> TimeOutTimers = new Dictionary<IClockEvent, TextBlock>();
         private static readonly Dictionary<IClockEvent, int> TimeOutEvents = new Dictionary<IClockEvent, int>();
-        private readonly List<TextBlock> _clocks;
+        private readonly List<TextBlock> _clocks = new List<TextBlock>();
 
         public static Clock Instance => _instance ?? (_instance = new Clock());
 
@@ -50,7 +50,15 @@ namespace FlexiTouchLibrary {
                 }
             }
         }
+        /// <summary>
+        /// The first clock starts the one-second timer that drives every clock and timeout.
+        /// </summary>
         public void AddClock(TextBlock clock) {
+            if (_timer == null) {
+                _timer = new DispatcherTimer { Interval = TimeSpan.FromSeconds(1) };
+                _timer.Tick += TickEvent;
+                _timer.Start();
+            }
             _clocks.Add(clock);
         }
 

@@ -36,7 +36,7 @@ namespace FlexiTouchLibrary {
         }
 
         /// <summary>
-        /// Always false until _guid is set, and nothing shown in this class sets it.
+        /// Always false until GetBookings has fetched the club's guid into _guid.
         /// </summary>
         public bool ConfirmBookingArrival(StartTime currentBooking, string username, bool bookAll) {
             if (string.IsNullOrEmpty(_guid)) {
@@ -89,6 +89,19 @@ namespace FlexiTouchLibrary {
                 _message = SeldeDor.LTF.message_transactionError;
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Fetches the club's guid and returns the member's bookings for today, earliest first.
+        /// </summary>
+        public List<StartTime> GetBookings(string userName) {
+            _guid = _rm.GetClubGuid(_clubId);
+            var bookings = new List<StartTime>();
+            foreach (var booking in _rm.GetUserBookings(userName, _guid, false)) {
+                bookings.Add(new StartTime { BookingCode = booking.Key, Time = booking.Value });
+            }
+            bookings.Sort((a, b) => StartTime.CompareByTime(a.Time, b.Time));
+            return bookings;
         }
 
         public string GetClubGuid() {

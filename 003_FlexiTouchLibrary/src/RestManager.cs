@@ -1,7 +1,9 @@
 using FlexiTouchLibrary.se.ralnoren.www;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Text.Json;
 using System.Net.Http;
 using Windows.Data.Json;
 
@@ -18,7 +20,116 @@ namespace FlexiTouchLibrary
         /// <summary>
         /// Every request path is appended to this base, so it must keep its trailing slash.
         /// </summary>
-        string baseAddress = "http://203.0.113.10:8080/FlexiWebService.svc/rest/";
+        string baseAddress = ServiceSettings.ServiceAddress + "rest/";
+
+        /// <summary>
+        /// Sends an operation's arguments, in order, as path segments after baseAddress and returns
+        /// the reply text.
+        /// </summary>
+        private string Get(string operation, params object[] args)
+        {
+            string path = string.Join("/", args.Select(a => Uri.EscapeDataString(Convert.ToString(a, CultureInfo.InvariantCulture))));
+            return _restProxy.GetStringAsync(baseAddress + operation + "/" + path).GetAwaiter().GetResult();
+        }
+
+        public string LoadClubData(int clubId)
+        {
+            return Get("LoadClubDataRest", clubId);
+        }
+
+        /// <summary>
+        /// The operation answers a JSON string whose text lists the products, each as a list of
+        /// pairs with the keys "id", "name" and "nrofholes".
+        /// </summary>
+        public Dictionary<int, Dictionary<string, string>> GetGolfProducts(int clubId)
+        {
+            Dictionary<int, Dictionary<string, string>> products = new Dictionary<int, Dictionary<string, string>>();
+            foreach (string product in GetSchemaFromJson(JsonSerializer.Deserialize<string>(Get("GetGolfProductsRest", clubId))))
+            {
+                Dictionary<string, string> values = GetJsonValueFromDict(product);
+                products.Add(int.Parse(values["id"]), values);
+            }
+            return products;
+        }
+
+        public Dictionary<string, string> UserIsGitUserForThisClub(string gitUserId, int clubId)
+        {
+            return ParseResponseString(Get("UserIsGITUserForThisClubRest", gitUserId, clubId));
+        }
+
+        public bool ValidateGitLogin(string gitUserId, string password, int clubId)
+        {
+            return bool.Parse(Get("ValidateGitLoginRest", gitUserId, password, clubId));
+        }
+
+        public Dictionary<string, string> GetGitMember(string gitUserId, int clubId)
+        {
+            return ParseResponseString(Get("GetGitMemberRest", gitUserId, clubId));
+        }
+
+        /// <summary>
+        /// currentDate is the kiosk's month/day/year short date, sent as year-month-day.
+        /// </summary>
+        public int LoadCurrentScheduleCost(int clubId, string dayOfWeek, string time, string currentDate, int productId, bool useTimespan)
+        {
+            return int.Parse(Get("LoadCurrentScheduleCostRest", clubId, dayOfWeek, time, FlipDayAndMonth(currentDate), productId, useTimespan));
+        }
+
+        public int LoadClubCost(int clubId, string dayOfWeek, string time, string currentDate, int productId, bool useTimespan)
+        {
+            return int.Parse(Get("LoadClubCostRest", clubId, dayOfWeek, time, currentDate, productId, useTimespan));
+        }
+
+        public int GetUserCost(int clubId, int userId, DateTime time, int productId, bool useTimespan)
+        {
+            return int.Parse(Get("GetUserCostRest", clubId, userId, time.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), time.ToString("HH:mm", CultureInfo.InvariantCulture), productId, useTimespan));
+        }
+
+        public int LoadPointsForUser(int clubId, int userId)
+        {
+            return int.Parse(Get("LoadPointsForUserRest", clubId, userId));
+        }
+
+        public Dictionary<IGolferProperties, string> GetGolferByUsername(int userId, int clubId)
+        {
+            Dictionary<IGolferProperties, string> golfer = new Dictionary<IGolferProperties, string>();
+            foreach (KeyValuePair<string, string> kvP in ParseResponseString(Get("GetGolferByUsernameRest", userId, clubId)))
+            {
+                golfer.Add((IGolferProperties)Enum.Parse(typeof(IGolferProperties), kvP.Key), kvP.Value);
+            }
+            return golfer;
+        }
+
+        /// <summary>
+        /// False when the service refuses the play, as when the member lacks the points.
+        /// </summary>
+        public bool RegisterPlay(int clubId, int userId, DateTime date, int productId, bool useTimespan)
+        {
+            return bool.Parse(Get("RegisterPlayRest", clubId, userId, date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), date.ToString("HH:mm", CultureInfo.InvariantCulture), productId, useTimespan));
+        }
+
+        public bool ConfirmBookingArrival(string bookingCode, string guid, string username, bool bookAll)
+        {
+            return bool.Parse(Get("ConfirmBookingArrivalRest", bookingCode, guid, username, bookAll));
+        }
+
+        public string GetClubGuid(int clubId)
+        {
+            return JsonSerializer.Deserialize<string>(Get("GetClubGuidRest", clubId));
+        }
+
+        /// <summary>
+        /// The member's bookings for today: booking code to start time.
+        /// </summary>
+        public Dictionary<string, string> GetUserBookings(string username, string guid, bool bookAll)
+        {
+            return ParseResponseString(Get("GetUserBookingsRest", username, guid, bookAll));
+        }
+
+        public Dictionary<int, PriceSchema> GetPriceSchema(int clubId)
+        {
+            return GetPriceSchemaFromList(GetSchemaFromJson(Get("GetPriceSchemaRest", clubId)), clubId);
+        }
 
         /// <summary>
         /// Reorders a month/day/year string into year-month-day, e.g. "3/7/2021" becomes
@@ -179,7 +290,7 @@ namespace FlexiTouchLibrary
 
         /// <summary>
         /// Takes the text after the first "\":\"" and cuts it at the next quote, e.g.
-        /// "\"Name\":\"Par 3\"" gives Par 3. Without that separator there is no second element and
+        /// "\"Name\":\"Par 3\"}]" gives Par 3. Without that separator there is no second element and
         /// indexing throws.
         /// </summary>
         private string GetValueFromString(string value)
@@ -194,7 +305,7 @@ namespace FlexiTouchLibrary
 
             if (indexOfApostrophe >= 0)
             {
-                retString = stringSplit[1].Remove(indexOfApostrophe, 1);
+                retString = stringSplit[1].Remove(indexOfApostrophe);
             }
 
             indexOfApostrophe = retString.IndexOf('"');
@@ -263,10 +374,9 @@ namespace FlexiTouchLibrary
             Dictionary<string, string> dict = new Dictionary<string, string>();
 
             List<string> parts = new List<string>();
-            // The loop stops at one remaining character, so a trailing closing bracket is
-            // tolerated. Any other leftover text without a '}' gives an empty chunk, nothing is
-            // removed and the loop never ends.
-            while (response.Length > 1)
+            // The loop stops when no '}' is left, so a trailing closing bracket and an empty
+            // list "[]" are tolerated.
+            while (response.IndexOf('}') >= 0)
             {
                 string responseInBraces = response.Substring(0, response.IndexOf('}') + 1);
                 parts.Add(responseInBraces);

@@ -159,12 +159,12 @@ namespace SeldeDor.Views
 
             var d = _playFunc.GetPlayerDetails(_userId, _clubId);
 
-            // MEMBERDISCOUNT must parse as an integer. A value above zero selects the message that
+            // Discount must parse as an integer. A value above zero selects the message that
             // includes the discount.
-            if (int.Parse(d[IGolferProperties.MEMBERDISCOUNT]) > 0)
+            if (int.Parse(d[IGolferProperties.Discount]) > 0)
             {
                 PurchaseInfoTextBlock.Text += string.Format(LTF.message_PurchaseRoundInformationWithDiscount,
-                    _playerCost, d[IGolferProperties.MEMBERDISCOUNT], _pointsAfterTransaction);
+                    _playerCost, d[IGolferProperties.Discount], _pointsAfterTransaction);
             }
             else
             {
@@ -176,7 +176,7 @@ namespace SeldeDor.Views
             // and balance text is appended.
             if (_userData != null)
                 HcpTextBlock.Text = LTF.message_HCP + _userData["ActualHCP"];
-            HcpTextBlock.Text += (" - Medlemskap: " + d[IGolferProperties.MEMBERTYPENAME] + " - Saldo: " + _totalPoints + " punkter");
+            HcpTextBlock.Text += (" - Medlemskap: " + d[IGolferProperties.MemberTypeName] + " - Saldo: " + _totalPoints + " punkter");
         }
 
         private async void HandleBooking(StartTime booking)
@@ -190,7 +190,7 @@ namespace SeldeDor.Views
 
             //hämta medlemens saldo och värde för greenfee
             var d = _playFunc.GetPlayerDetails(_userId, _clubId);
-            _totalPoints = int.Parse(d[IGolferProperties.PLAYERACCOUNT]);
+            _totalPoints = int.Parse(d[IGolferProperties.Points]);
             // The balance may fall to -200 points. For example, a balance of 150 and a cost of 300
             // gives -150, which can still be accepted. A cost of 400 gives -250, which disables
             // Accept.
@@ -206,10 +206,10 @@ namespace SeldeDor.Views
             else
                 AcceptButton.IsEnabled = true;
 
-            if (int.Parse(d[IGolferProperties.MEMBERDISCOUNT]) > 0)
+            if (int.Parse(d[IGolferProperties.Discount]) > 0)
             {
                 PurchaseInfoTextBlock.Text += string.Format(LTF.message_PurchaseRoundInformationWithDiscount,
-                    _playerCost, d[IGolferProperties.MEMBERDISCOUNT], _pointsAfterTransaction);
+                    _playerCost, d[IGolferProperties.Discount], _pointsAfterTransaction);
             }
             else
             {
@@ -219,7 +219,7 @@ namespace SeldeDor.Views
 
             if (_userData != null)
                 HcpTextBlock.Text = LTF.message_HCP + " " + _userData["ActualHCP"];
-            HcpTextBlock.Text += (" - Medlemskap: " + d[IGolferProperties.MEMBERTYPENAME] + " - Saldo: " + _totalPoints + " punkter");
+            HcpTextBlock.Text += (" - Medlemskap: " + d[IGolferProperties.MemberTypeName] + " - Saldo: " + _totalPoints + " punkter");
           
             // This line is prepended last, so the original price appears above the tee time line
             // and the member's cost.

@@ -42,6 +42,23 @@ namespace SeldeDor.Views
 
         private bool firstLogin;
 
+        public ClientStart()
+        {
+            InitializeComponent();
+            _csf = new ClientStartFunctions();
+            _rm = new RestManager();
+            first = firstLogin = true;
+            savedString = keys = string.Empty;
+            // The card reader types into the window, so its keys are taken from the CoreWindow.
+            Window.Current.CoreWindow.KeyDown += GolfIdTextBox_OnKeyDown;
+        }
+
+        protected override void OnNavigatedFrom(NavigationEventArgs e)
+        {
+            base.OnNavigatedFrom(e);
+            Window.Current.CoreWindow.KeyDown -= GolfIdTextBox_OnKeyDown;
+        }
+
         /// <summary>
         /// Metoden är started när man navigerar till vyn.
         /// </summary>

@@ -90,6 +90,14 @@ namespace SeldeDor.Views
         }
         
         /// <summary>
+        /// The prices whose DayOfWeek is today's, in schedule order.
+        /// </summary>
+        private List<se.ralnoren.www.Price> GetTodayPrices(ObservableCollection<se.ralnoren.www.Price> allPrices)
+        {
+            return allPrices.Where(price => price.DayOfWeek == DateTime.Now.DayOfWeek.ToString()).ToList();
+        }
+
+        /// <summary>
         /// Groups prices by ProductId, keeping input order inside each group, and keys appear in
         /// the order first seen. Empty input gives an empty dictionary.
         /// </summary>

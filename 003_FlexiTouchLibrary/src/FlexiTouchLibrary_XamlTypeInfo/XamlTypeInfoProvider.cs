@@ -158,3 +158,36 @@ namespace FlexiTouchLibrary.FlexiTouchLibrary_XamlTypeInfo
 
 
 #pragma warning restore 1591
+
+namespace FlexiTouchLibrary.FlexiTouchLibrary_XamlTypeInfo
+{
+    internal delegate object Activator();
+    internal delegate void AddToCollection(object instance, object item);
+    internal delegate void AddToDictionary(object instance, object key, object item);
+
+    internal sealed partial class XamlTypeInfoProvider
+    {
+        /// <summary>
+        /// Builds the type at an index of the type tables: the library's own user control, or the
+        /// framework type it derives from.
+        /// </summary>
+        private global::Windows.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
+        {
+            string typeName = _typeNameTable[typeIndex];
+            global::System.Type type = _typeTable[typeIndex];
+
+            switch (typeIndex)
+            {
+            case 0:   //  FlexiTouchLibrary.LoadingPanel
+                XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.UserControl"));
+                userType.Activator = Activate_0_LoadingPanel;
+                userType.SetIsLocalType();
+                return userType;
+
+            case 1:   //  Windows.UI.Xaml.Controls.UserControl
+                return new XamlSystemBaseType(typeName, type);
+            }
+            return null;
+        }
+    }
+}

@@ -37,6 +37,10 @@ namespace FlexiTouchLibrary.LoginUser {
                 base(binding, remoteAddress) {
         }
         
+        public System.Threading.Tasks.Task<FlexiTouchLibrary.LoginUser.GetAccessToWebServiceByUserIdAndPasswordResponse> GetAccessToWebServiceByUserIdAndPasswordAsync(FlexiTouchLibrary.LoginUser.GetAccessToWebServiceByUserIdAndPasswordRequest request) {
+            return base.Channel.GetAccessToWebServiceByUserIdAndPasswordAsync(request);
+        }
+        
         public enum EndpointConfiguration {
             
             Permission3Soap,
@@ -68,5 +72,19 @@ namespace FlexiTouchLibrary.LoginUser {
         private static System.ServiceModel.EndpointAddress GetDefaultEndpointAddress() {
             return Permission3SoapClient.GetEndpointAddress(EndpointConfiguration.Permission3Soap);
         }
+    }
+}
+
+namespace FlexiTouchLibrary.LoginUser {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAccessToWebServiceByUserIdAndPassword", WrapperNamespace="http://www.americasystems.se", IsWrapped=true)]
+    public sealed class GetAccessToWebServiceByUserIdAndPasswordRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAccessToWebServiceByUserIdAndPasswordResponse", WrapperNamespace="http://www.americasystems.se", IsWrapped=true)]
+    public sealed class GetAccessToWebServiceByUserIdAndPasswordResponse {
     }
 }

@@ -1,6 +1,6 @@
 namespace SeldeDor {
     using Exception = System.Exception;
-    internal sealed class LTF {
+    public sealed class LTF {
         /// <summary>
         /// Runs once, on first use of any member, and reads Application.Current. So LTF must not be
         /// touched before the XAML Application exists or outside a thread with a current view.
@@ -15,14 +15,13 @@ namespace SeldeDor {
             //Resource-key: LTF/[resource-key]
             //----
             string appClass = Windows.UI.Xaml.Application.Current.GetType().AssemblyQualifiedName;
-            // Element 1 of an assembly-qualified name is the assembly name, with its leading space
-            // kept on both sides. For "X.App, MyApp, Version=..." it yields " MyApp".
-            appClass = appClass.Split(',')[1];
+            // Element 1 of an assembly-qualified name is the assembly name, trimmed of its leading
+            // space. For "X.App, MyApp, Version=..." it yields "MyApp".
+            appClass = appClass.Split(',')[1].Trim();
             string currClass = typeof(LTF).AssemblyQualifiedName;
-            currClass = currClass.Split(',')[1];
+            currClass = currClass.Split(',')[1].Trim();
             // When the app itself defines this class, the resources sit in the app's own "LTF"
-            // map. Otherwise they are reached through the library's assembly name as a prefix,
-            // which keeps its leading space from the split.
+            // map. Otherwise they are reached through the library's assembly name as a prefix.
             if (appClass.Equals(currClass))
                 resourceLoader = Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView("LTF");
             else

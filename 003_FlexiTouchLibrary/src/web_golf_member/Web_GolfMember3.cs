@@ -81,3 +81,17 @@ namespace FlexiTouchLibrary.web_golf_member {
         WORK,
     }
 }
+
+namespace FlexiTouchLibrary.web_golf_member {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetMemberMatrikelData_SoapLiteral", WrapperNamespace="http://gitapi.golf.se/Member/Member3", IsWrapped=true)]
+    public sealed class GetMemberMatrikelData_SoapLiteralRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetMemberMatrikelData_SoapLiteralResponse", WrapperNamespace="http://gitapi.golf.se/Member/Member3", IsWrapped=true)]
+    public sealed class GetMemberMatrikelData_SoapLiteralResponse {
+    }
+}

@@ -235,7 +235,7 @@ namespace FlexiTouchLibrary.se.ralnoren.www {
         
         private static System.ServiceModel.EndpointAddress GetEndpointAddress(EndpointConfiguration endpointConfiguration) {
             if ((endpointConfiguration == EndpointConfiguration.SoapEndPoint)) {
-                return new System.ServiceModel.EndpointAddress("http://203.0.113.10:8080/FlexiWebService.svc/soap");
+                return new System.ServiceModel.EndpointAddress(FlexiTouchLibrary.ServiceSettings.ServiceAddress + "soap");
             }
             throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
         }
@@ -285,6 +285,9 @@ namespace FlexiTouchLibrary.se.ralnoren.www {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         UserId = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MemberTypeName = 9,
     }
 }
 
@@ -464,5 +467,57 @@ namespace FlexiTouchLibrary.se.ralnoren.www {
         public System.Threading.Tasks.Task<bool> ValidateGitLoginRestAsync(string gitUserId, string password, string clubId) {
             return base.Channel.ValidateGitLoginRestAsync(gitUserId, password, clubId);
         }
+    }
+}
+
+namespace FlexiTouchLibrary.se.ralnoren.www {
+    using System.Runtime.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Price", Namespace="http://schemas.datacontract.org/2004/07/RalnorenLibrary.Prices")]
+    public sealed class Price {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Cost { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DayOfWeek { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EndTime { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int NrOfHoles { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ProductId { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StartTime { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PriceSchema", Namespace="http://schemas.datacontract.org/2004/07/RalnorenLibrary.Prices")]
+    public sealed class PriceSchema {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FlexiTouchLibrary.se.ralnoren.www.Price[] _schemaPrices;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CompositeType", Namespace="http://schemas.datacontract.org/2004/07/FlexiWebService")]
+    public sealed class CompositeType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UserIsGITUserForThisClub", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public sealed class UserIsGITUserForThisClubRequest {
     }
 }
