@@ -308,13 +308,6 @@ namespace FlexiTouchLibrary
                 retString = stringSplit[1].Remove(indexOfApostrophe);
             }
 
-            indexOfApostrophe = retString.IndexOf('"');
-
-            if (indexOfApostrophe >= 0)
-            {
-                retString = retString.Remove(indexOfApostrophe);
-            }
-
 
             return retString;
         }
