@@ -26,7 +26,7 @@ namespace FlexiTouchLibrary {
         /// </summary>
         public int GetCurrentPrice(int clubId, int productId, int timespan) {
             try {
-                return _rm.LoadCurrentScheduleCost(clubId, DateTime.Now.DayOfWeek.ToString(), DateTime.Now.ToString("HH:mm"), DateTime.Now.ToString(System.Globalization.DateTimeFormatInfo.CurrentInfo.ShortDatePattern), productId, false);
+                return _rm.LoadCurrentScheduleCost(clubId, DateTime.Now.DayOfWeek.ToString(), DateTime.Now.ToString("HH:mm"), DateTime.Now.ToString("d", System.Globalization.CultureInfo.InvariantCulture), productId, false);
             } catch (Exception) {
                 return -9999;
             }

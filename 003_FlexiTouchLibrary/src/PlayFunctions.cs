@@ -32,7 +32,7 @@ namespace FlexiTouchLibrary {
         }
 
         public int GetCurrentCostForProduct(int productId) {
-            return _rm.LoadCurrentScheduleCost(_clubId, DateTime.Now.DayOfWeek.ToString(), DateTime.Now.ToString("HH:mm"), DateTime.Now.ToString(System.Globalization.DateTimeFormatInfo.CurrentInfo.ShortDatePattern), productId, false);
+            return _rm.LoadCurrentScheduleCost(_clubId, DateTime.Now.DayOfWeek.ToString(), DateTime.Now.ToString("HH:mm"), DateTime.Now.ToString("d", CultureInfo.InvariantCulture), productId, false);
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace FlexiTouchLibrary
         }
 
         /// <summary>
-        /// currentDate is the kiosk's month/day/year short date, sent as year-month-day.
+        /// currentDate is today's month/day/year date in the invariant culture, sent as year-month-day.
         /// </summary>
         public int LoadCurrentScheduleCost(int clubId, string dayOfWeek, string time, string currentDate, int productId, bool useTimespan)
         {

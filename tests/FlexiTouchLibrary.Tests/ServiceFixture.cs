@@ -18,8 +18,8 @@ namespace FlexiTouchLibrary.Tests
 
         public ServiceFixture()
         {
-            // The kiosk sends its month/day/year short date.
-            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("en-US");
+            // A Swedish kiosk: its short date is year-month-day, so the price calls must not send it.
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("sv-SE");
             JsonNode data = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "clubdata.json")));
             JsonArray bookings = data["Club"]["Bookings"].AsArray();
             AddBooking(bookings, "T2", DateTime.Today.AddHours(15.5));
