@@ -138,9 +138,11 @@ namespace SeldeDor.Views
                 (_cost == -1) ? 0 : _cost) + " punkter.\n" + PurchaseInfoTextBlock.Text;
 
 
-            int punkter = 0;
+            // The member's cost for the round is taken from the balance, and the balance may fall
+            // to -200 points, as for a booked round.
+            int punkter = _playerCost;
 
-            if (_totalPoints > 0)
+            if (_infos != null)
             {
                 if (_totalPoints - punkter >= -200)
                 {
@@ -248,8 +250,10 @@ namespace SeldeDor.Views
                 else
                 {
                     var result = _playFunc.Message;
-                    // This text is set just before the page navigates back.
+                    // The page navigates back at once, so the reason is also shown in a dialog.
                     TransactionTextBlock.Text = result;
+                    var dialog = new MessageDialog(result);
+                    await dialog.ShowAsync();
                     Clock.Instance.Unregister(null, TimeTextBlock);
                     Frame.GoBack();
                 }

@@ -171,6 +171,12 @@ namespace SeldeDor.Views
 
                 return parameters;
             }
+            catch (Exception)
+            {
+                // Fel i Api-anropet visas i stället för att avsluta appen.
+                await new MessageDialog("Det gick inte att logga in. Försök igen.").ShowAsync();
+                return new Dictionary<string, string>();
+            }
             finally
             {
                 // Nollställ värdena:
@@ -220,6 +226,9 @@ namespace SeldeDor.Views
                         // Dubbelkolla ifall någonting har skickats tillbaka från API:et.
                         if (parameters.Count > 1)
                             return parameters;
+
+                        // Ett tomt svar ger ett misslyckat inlogg.
+                        fpUserId = -1;
                     }
                     else
                     {
@@ -238,7 +247,7 @@ namespace SeldeDor.Views
             if (parameters == null)
                 parameters = new Dictionary<string, string>();
 
-            parameters.Add("FPUserId", fpUserId.ToString());
+            parameters["FPUserId"] = fpUserId.ToString();
             return parameters;
         }
 
@@ -250,6 +259,9 @@ namespace SeldeDor.Views
         /// <returns>Giuserid i rätt format för inloggning.</returns>
         private string TryParseGitUserID(string id)
         {
+            // Ett id kortare än sex tecken skickas som det är, och inlogget misslyckas.
+            if (id.Length < 6)
+                return id;
             return id.Length == 10 ? id[6].Equals('-') ? id : id.Insert(6, "-") : id.Insert(6, "-");
         }
 

@@ -149,6 +149,7 @@ namespace SeldeDor.Views
 
         public Prices(int? clubId)
         {
+            InitializeComponent();
             this._clubId = clubId;
         }
 
