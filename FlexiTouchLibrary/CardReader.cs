@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices.WindowsRuntime;
 using System.Threading.Tasks;
 using Windows.Devices.PointOfService;
-using Windows.Security.Cryptography;
-using Windows.Storage.Streams;
 
 namespace FlexiTouchLibrary {
     /// <summary>
@@ -17,10 +15,11 @@ namespace FlexiTouchLibrary {
         /// Returns null when no default reader is present, and EnableReader must then not be
         /// called.
         /// </summary>
-        public async Task<MagneticStripeReader> Initialize ()	{
-			await this.CreateDefaultMagneticStripeReaderObject ();
+        public async Task<MagneticStripeReader> Initialize()
+        {
+            await this.CreateDefaultMagneticStripeReaderObject();
             return this._reader;
-		}
+        }
 
         /// <summary>
         /// The claim is attempted only once a device exists. Enabling is skipped if the claim did
@@ -41,11 +40,11 @@ namespace FlexiTouchLibrary {
 
         private void OnCardDataReceived(ClaimedMagneticStripeReader sender, MagneticStripeReaderBankCardDataReceivedEventArgs args)
         {
-            var track3 = WindowsRuntimeBufferExtensions.ToArray(args.Report.Track3.Data);
+            var track3 = args.Report.Track3.Data.ToArray();
             // Reads the 9 characters at offset 20 of track 3 and puts a dash after the sixth. For
             // example, "123456789" becomes "123456-789". A track shorter than 29 characters
             // throws.
-            var guid = System.Text.Encoding.UTF8.GetString(track3).Substring(20, 9).Insert(6, "-");
+            var gitCardId = System.Text.Encoding.UTF8.GetString(track3).Substring(20, 9).Insert(6, "-");
         }
 
         private void OnReleaseDeviceRequested(object sender, ClaimedMagneticStripeReader e)
@@ -59,26 +58,22 @@ namespace FlexiTouchLibrary {
         {
             if (this._claimedReader == null)
             {
-                var claimedMagneticStripeReader = this._claimedReader;
-                claimedMagneticStripeReader = await this._reader.ClaimReaderAsync();
-                this._claimedReader = claimedMagneticStripeReader;
+                this._claimedReader = await this._reader.ClaimReaderAsync();
                 if (this._claimedReader != null)
                 {
                     this._claimedReader.BankCardDataReceived += OnCardDataReceived;
                     this._claimedReader.ReleaseDeviceRequested += OnReleaseDeviceRequested;
                 }
             }
-            return  this._claimedReader != null;
+            return this._claimedReader != null;
         }
 
         private async Task CreateDefaultMagneticStripeReaderObject()
         {
             if (this._reader == null)
-                {
-                    var _magneticStripeReader = this._reader;
-                    _magneticStripeReader = (await MagneticStripeReader.GetDefaultAsync());
-                    this._reader = _magneticStripeReader;
-                }
+            {
+                this._reader = await MagneticStripeReader.GetDefaultAsync();
+            }
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using Windows.UI.Core;
 
 namespace FlexiTouchLibrary {
     public sealed class ClientStartFunctions {

@@ -3,9 +3,6 @@ namespace FlexiTouchLibrary {
     using System.Collections.Generic;
     using Windows.UI.Xaml;
     using Windows.UI.Xaml.Controls;
-    using Exception = System.Exception;
-
-    #pragma warning restore 1591
 
     public sealed class Clock {
         public static string Time { get; set; }

@@ -44,16 +44,14 @@ namespace FlexiTouchLibrary {
             }
             return _rm.ConfirmBookingArrival(currentBooking.BookingCode, _guid, username, bookAll);
         }
-	public Dictionary<int, Dictionary<string, string>> GetNumberOfHoles()
+        public Dictionary<int, Dictionary<string, string>> GetNumberOfHoles()
         {
             try {
-                var result = _rm.GetGolfProducts(_clubId);
-                return result;
+                return _rm.GetGolfProducts(_clubId);
             } catch (Exception) {
                 return null;
             }
         }
-		
 
         /// <summary>
         /// Time and date are formatted with the sv-SE culture so the service receives a fixed
@@ -61,17 +59,14 @@ namespace FlexiTouchLibrary {
         /// </summary>
         public int GetOriginalCost(int clubId, DateTime date, int productId, bool useTimespan = true ) {
             var provider = new CultureInfo("sv-SE");
-            var cost = _rm.LoadClubCost(clubId, date.DayOfWeek.ToString(), date.ToString("HH:mm", provider), date.ToString(System.Globalization.DateTimeFormatInfo.CurrentInfo.ShortDatePattern, new CultureInfo("sv-SE")), productId, useTimespan);
-            return cost;
+            return _rm.LoadClubCost(clubId, date.DayOfWeek.ToString(), date.ToString("HH:mm", provider), date.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern, provider), productId, useTimespan);
         }
 
         public int GetBookingCost(int userId, int clubId, DateTime time, int productId) {
-            var cost = _rm.GetUserCost(clubId, userId, time, productId, true);
-            return cost;
+            return _rm.GetUserCost(clubId, userId, time, productId, true);
         }
         public Dictionary<IGolferProperties, string> GetPlayerDetails(int userId, int clubId) {
-            var ret = _rm.GetGolferByUsername(userId, clubId);
-            return ret;
+            return _rm.GetGolferByUsername(userId, clubId);
         }
 
         /// <summary>
@@ -81,12 +76,12 @@ namespace FlexiTouchLibrary {
         public bool AcceptPlayCost(int productId, DateTime dateTime, bool useTimespan) {
             try {
                 if (!_rm.RegisterPlay(_clubId, _userId, dateTime,productId, useTimespan)) {
-                    _message = SeldeDor.LTF.message_missingPoints;
+                    _message = LTF.message_missingPoints;
                     return false;
                 }
                 return true;
             } catch (Exception) {
-                _message = SeldeDor.LTF.message_transactionError;
+                _message = LTF.message_transactionError;
                 return false;
             }
         }

@@ -1,4 +1,3 @@
-using Windows.UI.Core;
 using FlexiTouchLibrary.se.ralnoren.www;
 
 namespace FlexiTouchLibrary {

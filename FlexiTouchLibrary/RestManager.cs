@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Linq;
 using System.Text.Json;
 using System.Net.Http;
-using Windows.Data.Json;
 
 namespace FlexiTouchLibrary
 {
@@ -473,7 +472,7 @@ namespace FlexiTouchLibrary
             {
                 if (stringArr[i].Contains("Key"))
                 {
-                    keyString = stringArr[i + 1].Split(',')[0].Remove(0, 1); ;
+                    keyString = stringArr[i + 1].Split(',')[0].Remove(0, 1);
                     keyString = keyString.Remove(keyString.Length - 1);
                 }
 

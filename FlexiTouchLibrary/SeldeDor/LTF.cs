@@ -1,5 +1,4 @@
 namespace SeldeDor {
-    using Exception = System.Exception;
     public sealed class LTF {
         /// <summary>
         /// Runs once, on first use of any member, and reads Application.Current. So LTF must not be
