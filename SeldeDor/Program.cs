@@ -1,4 +1,3 @@
-using Windows.ApplicationModel.Activation;
 using Windows.UI.Xaml;
 
 namespace SeldeDor
@@ -10,7 +9,7 @@ namespace SeldeDor
         /// </summary>
         static void Main(string[] args)
         {
-            Windows.UI.Xaml.Application.Start((p) => new App());
+            Application.Start(p => new App());
         }
     }
 }

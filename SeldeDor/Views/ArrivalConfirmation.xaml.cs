@@ -39,11 +39,11 @@ namespace SeldeDor.Views
         {
             // Without ArrivalData the fields keep their earlier values, and on a first visit they
             // stay null, so the save buttons would fail on _pf.
-            if (e.Parameter is ArrivalData)
+            if (e.Parameter is ArrivalData arrivalData)
             {
-                _startTime = ((ArrivalData)e.Parameter).StartTime;
-                _username = ((ArrivalData)e.Parameter).Username;
-                _pf = ((ArrivalData)e.Parameter).PlayFunctions;
+                _startTime = arrivalData.StartTime;
+                _username = arrivalData.Username;
+                _pf = arrivalData.PlayFunctions;
             }
 
             Clock.Instance.AddClock(TimeTextBlock);

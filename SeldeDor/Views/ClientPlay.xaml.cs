@@ -34,7 +34,7 @@ namespace SeldeDor.Views
             InitializeComponent();
         }
 
-        protected sealed override void OnNavigatedTo(NavigationEventArgs e)
+        protected override void OnNavigatedTo(NavigationEventArgs e)
         {
 
             // Any other parameter type leaves the page without a user, and no products are loaded.
@@ -59,24 +59,24 @@ namespace SeldeDor.Views
         {
             _products.ClearList();
 
-            int t = 0;
+            int index = 0;
             int defaultIndex = 0;
-            foreach (var noHoles in _playFunc.GetNumberOfHoles())
+            foreach (var product in _playFunc.GetNumberOfHoles())
             {
                 _products.AddGolfProduct(new GolfProduct()
                 {
-                    NrOfHolesString = noHoles.Value["name"] + " (" + noHoles.Value["nrofholes"] + " Hål)",
-                    NrOfHoles = int.Parse(noHoles.Value["nrofholes"]),
-                    ProductId = noHoles.Key
+                    NrOfHolesString = product.Value["name"] + " (" + product.Value["nrofholes"] + " Hål)",
+                    NrOfHoles = int.Parse(product.Value["nrofholes"]),
+                    ProductId = product.Key
 
                 });
 
                 // The 18-hole product is preselected. If several products have 18 holes, the last
                 // one wins. If none does, the first entry is used.
-                if (noHoles.Value["nrofholes"].Equals("18"))
-                    defaultIndex = t;
+                if (product.Value["nrofholes"].Equals("18"))
+                    defaultIndex = index;
 
-                t++;
+                index++;
             }
             HoleNoComboBox.ItemsSource = _products.Products;
             HoleNoComboBox.DisplayMemberPath = "NrOfHolesString";
@@ -103,9 +103,9 @@ namespace SeldeDor.Views
                 if (_productId == 0)
                     return -1;
 
-                int t = _playFunc.GetCurrentCostForProduct(_productId);
-                
-                return t == -1 ? 0 : t;
+                int cost = _playFunc.GetCurrentCostForProduct(_productId);
+
+                return cost == -1 ? 0 : cost;
             }
             catch (Exception)
             {
@@ -140,33 +140,31 @@ namespace SeldeDor.Views
 
             // The member's cost for the round is taken from the balance, and the balance may fall
             // to -200 points, as for a booked round.
-            int punkter = _playerCost;
-
             if (_infos != null)
             {
-                if (_totalPoints - punkter >= -200)
+                if (_totalPoints - _playerCost >= -200)
                 {
-                    _pointsAfterTransaction = (_totalPoints - punkter);
+                    _pointsAfterTransaction = _totalPoints - _playerCost;
                     AcceptButton.IsEnabled = true;
                     TransactionTextBlock.Text = "";
                 }
                 else
                 {
-                    _pointsAfterTransaction = (_totalPoints - punkter);
+                    _pointsAfterTransaction = _totalPoints - _playerCost;
                     AcceptButton.IsEnabled = false;
                     TransactionTextBlock.Text = LTF.message_missingAccountPoints;
                 }
             }
 
 
-            var d = _playFunc.GetPlayerDetails(_userId, _clubId);
+            var golfer = _playFunc.GetPlayerDetails(_userId, _clubId);
 
             // Discount must parse as an integer. A value above zero selects the message that
             // includes the discount.
-            if (int.Parse(d[IGolferProperties.Discount]) > 0)
+            if (int.Parse(golfer[IGolferProperties.Discount]) > 0)
             {
                 PurchaseInfoTextBlock.Text += string.Format(LTF.message_PurchaseRoundInformationWithDiscount,
-                    _playerCost, d[IGolferProperties.Discount], _pointsAfterTransaction);
+                    _playerCost, golfer[IGolferProperties.Discount], _pointsAfterTransaction);
             }
             else
             {
@@ -178,7 +176,7 @@ namespace SeldeDor.Views
             // and balance text is appended.
             if (_userData != null)
                 HcpTextBlock.Text = LTF.message_HCP + _userData["ActualHCP"];
-            HcpTextBlock.Text += (" - Medlemskap: " + d[IGolferProperties.MemberTypeName] + " - Saldo: " + _totalPoints + " punkter");
+            HcpTextBlock.Text += " - Medlemskap: " + golfer[IGolferProperties.MemberTypeName] + " - Saldo: " + _totalPoints + " punkter";
         }
 
         private async void HandleBooking(StartTime booking)
@@ -191,12 +189,12 @@ namespace SeldeDor.Views
             _playerCost = _playFunc.GetBookingCost(_userId, _clubId, DateTime.Parse(booking.Time), _productId);
 
             //hämta medlemens saldo och värde för greenfee
-            var d = _playFunc.GetPlayerDetails(_userId, _clubId);
-            _totalPoints = int.Parse(d[IGolferProperties.Points]);
+            var golfer = _playFunc.GetPlayerDetails(_userId, _clubId);
+            _totalPoints = int.Parse(golfer[IGolferProperties.Points]);
             // The balance may fall to -200 points. For example, a balance of 150 and a cost of 300
             // gives -150, which can still be accepted. A cost of 400 gives -250, which disables
             // Accept.
-            _pointsAfterTransaction = (_totalPoints - _playerCost);
+            _pointsAfterTransaction = _totalPoints - _playerCost;
             
             //Users som inte har tillräckligt med punkter måste kunna trycka tillbaka
             if (_pointsAfterTransaction < -200)
@@ -208,10 +206,10 @@ namespace SeldeDor.Views
             else
                 AcceptButton.IsEnabled = true;
 
-            if (int.Parse(d[IGolferProperties.Discount]) > 0)
+            if (int.Parse(golfer[IGolferProperties.Discount]) > 0)
             {
                 PurchaseInfoTextBlock.Text += string.Format(LTF.message_PurchaseRoundInformationWithDiscount,
-                    _playerCost, d[IGolferProperties.Discount], _pointsAfterTransaction);
+                    _playerCost, golfer[IGolferProperties.Discount], _pointsAfterTransaction);
             }
             else
             {
@@ -221,7 +219,7 @@ namespace SeldeDor.Views
 
             if (_userData != null)
                 HcpTextBlock.Text = LTF.message_HCP + " " + _userData["ActualHCP"];
-            HcpTextBlock.Text += (" - Medlemskap: " + d[IGolferProperties.MemberTypeName] + " - Saldo: " + _totalPoints + " punkter");
+            HcpTextBlock.Text += " - Medlemskap: " + golfer[IGolferProperties.MemberTypeName] + " - Saldo: " + _totalPoints + " punkter";
           
             // This line is prepended last, so the original price appears above the tee time line
             // and the member's cost.
@@ -293,10 +291,10 @@ namespace SeldeDor.Views
             if (HoleNoComboBox.SelectedValue != null)
                 _productId = int.Parse(HoleNoComboBox.SelectedValue.ToString());
 
-            var selectedValue = (GolfProduct)HoleNoComboBox.SelectedItem;
+            var selectedProduct = (GolfProduct)HoleNoComboBox.SelectedItem;
 
-            if (selectedValue != null)
-                _nrOfHoles = int.Parse(selectedValue.NrOfHoles.ToString());
+            if (selectedProduct != null)
+                _nrOfHoles = selectedProduct.NrOfHoles;
 
             DisplayPlayInfo();
         }

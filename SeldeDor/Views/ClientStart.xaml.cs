@@ -1,17 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using System.Windows.Input;
-using Windows.Globalization.DateTimeFormatting;
 using Windows.System;
 using Windows.UI.Popups;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Media.Imaging;
 using Windows.UI.Xaml.Navigation;
 using FlexiTouchLibrary;
-using Page = Windows.UI.Xaml.Controls.Page;
 
 namespace SeldeDor.Views
 {
@@ -213,9 +209,9 @@ namespace SeldeDor.Views
             {
                 try
                 {
-                    bool returnedString = cardLogin ? (parameters = _rm.GetGitMember(gitUserId, _clubId)) != null : _rm.ValidateGitLogin(gitUserId, UserPasswordBox.Password, _clubId);
+                    bool loginAccepted = cardLogin ? (parameters = _rm.GetGitMember(gitUserId, _clubId)) != null : _rm.ValidateGitLogin(gitUserId, UserPasswordBox.Password, _clubId);
 
-                    if (returnedString)
+                    if (loginAccepted)
                     {
                         if (!cardLogin)
                             parameters = _rm.GetGitMember(gitUserId, _clubId);

@@ -1,4 +1,3 @@
-using System.CodeDom.Compiler;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -6,15 +5,16 @@ using System.Linq;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Navigation;
-using se = FlexiTouchLibrary.se;
+using FlexiTouchLibrary;
+using FlexiTouchLibrary.se.ralnoren.www;
 
 namespace SeldeDor.Views
 {
     public sealed partial class Prices : Page
     {
-        private readonly FlexiTouchLibrary.ClientStartFunctions _csf = new FlexiTouchLibrary.ClientStartFunctions();
+        private readonly ClientStartFunctions _csf = new ClientStartFunctions();
 
-        private readonly FlexiTouchLibrary.RestManager _rm = new FlexiTouchLibrary.RestManager();
+        private readonly RestManager _rm = new RestManager();
         
         private int? _clubId;
 
@@ -36,7 +36,7 @@ namespace SeldeDor.Views
                 var priceSchemaObjectPrices = priceSchemaObject?[_clubId.Value]._schemaPrices;
                 if (priceSchemaObjectPrices != null)
                 {
-                    var allPrices = new ObservableCollection<se.ralnoren.www.Price>(priceSchemaObjectPrices.ToList());
+                    var allPrices = new ObservableCollection<Price>(priceSchemaObjectPrices);
                     var todayPrices = GetTodayPrices(allPrices);
                     // DayOfWeek.ToString() gives the English enum name whatever the culture, so it
                     // is mapped to Swedish here.
@@ -92,7 +92,7 @@ namespace SeldeDor.Views
         /// <summary>
         /// The prices whose DayOfWeek is today's, in schedule order.
         /// </summary>
-        private List<se.ralnoren.www.Price> GetTodayPrices(ObservableCollection<se.ralnoren.www.Price> allPrices)
+        private List<Price> GetTodayPrices(ObservableCollection<Price> allPrices)
         {
             return allPrices.Where(price => price.DayOfWeek == DateTime.Now.DayOfWeek.ToString()).ToList();
         }
@@ -101,21 +101,21 @@ namespace SeldeDor.Views
         /// Groups prices by ProductId, keeping input order inside each group, and keys appear in
         /// the order first seen. Empty input gives an empty dictionary.
         /// </summary>
-        private Dictionary<int, List<se.ralnoren.www.Price>> GetProducts(List<se.ralnoren.www.Price> todayPrices)
+        private Dictionary<int, List<Price>> GetProducts(List<Price> todayPrices)
         {
             try
             {
-                var products = new Dictionary<int, List<se.ralnoren.www.Price>>();
+                var products = new Dictionary<int, List<Price>>();
                 foreach (var price in todayPrices)
                 {
                     if (products.ContainsKey(price.ProductId))
                         products[price.ProductId].Add(price);
                     else
-                        products.Add(price.ProductId, new List<se.ralnoren.www.Price> { price });
+                        products.Add(price.ProductId, new List<Price> { price });
                 }
                 return products;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -159,10 +159,10 @@ namespace SeldeDor.Views
             {
                 // The text block is taken off the clock before leaving. Going back also runs in
                 // the catch, so the button always navigates back.
-                FlexiTouchLibrary.Clock.Instance.Unregister(null, TimeTextBlock);
+                Clock.Instance.Unregister(null, TimeTextBlock);
                 Frame.GoBack();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Frame.GoBack();
             }
@@ -176,7 +176,7 @@ namespace SeldeDor.Views
             {
                 _clubId = param;
                 InitiateLayout();
-                FlexiTouchLibrary.Clock.Instance.AddClock(TimeTextBlock);
+                Clock.Instance.AddClock(TimeTextBlock);
             }
         }
     }
